@@ -1,6 +1,4 @@
 using Syncfusion.XlsIO;
-using Syncfusion.XlsIO.Parser;
-using Syncfusion.XlsIO.Implementation;
 using System.Drawing.Imaging;
 using System.Windows.Forms;
 using System.IO;
