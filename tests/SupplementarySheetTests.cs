@@ -86,6 +86,7 @@ namespace ReportTests
             };
             Assert.Equal(expected, TestSupport.ReadCells(path));
             Assert.True(TestSupport.ReadStyle(path, "A7").Item1.Alignment.WrapText.Value);
+            Assert.Equal("center", TestSupport.ReadStyle(path, "B7").Item1.Alignment.Horizontal.InnerText);
             Assert.Equal("right", TestSupport.ReadStyle(path, "B8").Item1.Alignment.Horizontal.InnerText);
         }
 

@@ -127,6 +127,7 @@ namespace nsNETxlsAuxReport
             }
 
             // guy data
+            int wrotesTitle = 0;
             if ( xls_data.nGuyLevels > 0) {
                 //blank line preceding the guy wire data
                 int nWrittenCells4 = writtenCells++;
@@ -157,7 +158,7 @@ namespace nsNETxlsAuxReport
                 startCell.Text = "";
 
                 // guy columns titles
-                int wrotesTitle = writtenCells;
+                wrotesTitle = writtenCells;
                 nWrittenCells4 = writtenCells++;
                 sWrittenCellsx = nWrittenCells4.ToString();
                 sCell = "A" + sWrittenCellsx;
@@ -187,10 +188,6 @@ namespace nsNETxlsAuxReport
                     startCell.Text = xls_data.sGuyWtDataArray[i * 2 + 1];
                 }
 
-                // center guy headers
-                String sGuyTitlesCenter = "A" + wrotesTitle.ToString() + ":B" + wrotesTitle.ToString();
-                IRange startCellRangeCenter = worksheet.Range[sGuyTitlesCenter];
-                startCellRangeCenter.CellStyle.HorizontalAlignment = ExcelHAlign.HAlignCenter;
                 // Height 42 leaves room for the wrapped title text.
                 worksheet.SetRowHeight(wrotesTitle, 42);
             }
@@ -225,6 +222,13 @@ namespace nsNETxlsAuxReport
             // centering.
             IRange startCellRangeCenterHeaders = worksheet.Range[sHeaderCellsCenter];
             startCellRangeCenterHeaders.CellStyle.HorizontalAlignment = ExcelHAlign.HAlignCenter;
+
+            // center guy headers, after the whole-range right alignment as well
+            if (wrotesTitle > 0) {
+                String sGuyTitlesCenter = "A" + wrotesTitle.ToString() + ":B" + wrotesTitle.ToString();
+                IRange startCellRangeCenter = worksheet.Range[sGuyTitlesCenter];
+                startCellRangeCenter.CellStyle.HorizontalAlignment = ExcelHAlign.HAlignCenter;
+            }
         }
         /// <summary>
         /// This function adds document properties.
