@@ -114,7 +114,7 @@ namespace ReportTests
                 {
                     string id = header ? section.Elements<HeaderReference>().Single(r => r.Type == type).Id
                                        : section.Elements<FooterReference>().Single(r => r.Type == type).Id;
-                    return Text(((dynamic)main.GetPartById(id)).RootElement);
+                    return Text(main.GetPartById(id).RootElement);
                 }
 
                 // The letterhead stands only in the first page's footer; "Page x of y" from page 2.
