@@ -843,11 +843,11 @@ namespace NETInterfaceDOC {
                 strRatioPassFail = doc_data.strSSTCapacityFoundationPassFail;
             }
             if (doc_data.strGTCapacityFoundationPassFail.Length > 0 || doc_data.strGTCapacityGuyAnchFoundationPassFail.Length > 0) {
-                // For a guyed tower the tower base result is used, unless the guy anchor result is
-                // exactly "Fail". That way a failing guy anchor is never hidden. The comparison is
-                // case-sensitive.
+                // For a guyed tower the tower base result is used, unless it is empty or the guy
+                // anchor result is exactly "Fail". That way a failing guy anchor is never hidden. The
+                // comparison is case-sensitive.
                 strRatioPassFail = doc_data.strGTCapacityFoundationPassFail;
-                if (doc_data.strGTCapacityGuyAnchFoundationPassFail == "Fail") {
+                if (doc_data.strGTCapacityGuyAnchFoundationPassFail == "Fail" || strRatioPassFail.Length == 0) {
                     strRatioPassFail = doc_data.strGTCapacityGuyAnchFoundationPassFail;
                 }
             }
