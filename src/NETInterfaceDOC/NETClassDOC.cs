@@ -4260,6 +4260,8 @@ namespace NETInterfaceDOC {
             if (cFileCheck.canCreateOpenFile(fileReadOnly)) {
                 // Save the document
                 document.Save(docOutputFile, FormatType.Word2010);
+                // Close the document
+                document.Close();
                 // Open the document with its default application
                 Process.Start(docOutputFile);
             }
@@ -4268,6 +4270,8 @@ namespace NETInterfaceDOC {
                                 "BELSADEX Report generation error",
                                 MessageBoxButtons.OK,
                                 MessageBoxIcon.Error);
+                // Close the document
+                document.Close();
             }
             #endregion
 
