@@ -258,7 +258,10 @@ namespace NETInterfaceDOC {
                 // Always true here, since the else branch above has already returned.
                 if (bClientLogoExists) {
                     // Append and format the image
-                    IWPicture picture1 = paragraph.AppendPicture(new Bitmap(doc_data.strClientLogoPath));
+                    Bitmap oClientLogoBitmap = new Bitmap(doc_data.strClientLogoPath);
+                    IWPicture picture1 = paragraph.AppendPicture(oClientLogoBitmap);
+                    // The picture keeps its own copy of the image, so the file is released here.
+                    oClientLogoBitmap.Dispose();
                     // HeightScale and WidthScale are percentages. Equal values keep the image's
                     // aspect ratio at 58 % of its size.
                     picture1.HeightScale = 58.0f;
@@ -303,7 +306,9 @@ namespace NETInterfaceDOC {
                 }
                 if (bBELSADEXLogoExists) {
                     // Append and format the image
-                    IWPicture picture1 = paragraph.AppendPicture(new Bitmap(doc_data.strBELSADEXLogoPath));
+                    Bitmap oBELSADEXLogoBitmap = new Bitmap(doc_data.strBELSADEXLogoPath);
+                    IWPicture picture1 = paragraph.AppendPicture(oBELSADEXLogoBitmap);
+                    oBELSADEXLogoBitmap.Dispose();
                     // Scaled to 16 % of its size, so a large source image ends up small in the top
                     // right.
                     picture1.HeightScale = 16.0f;
@@ -1014,7 +1019,9 @@ namespace NETInterfaceDOC {
                 }
                 if (bSignatureExists) {
                     // Append and format the image
-                    IWPicture picture2 = paragraph.AppendPicture(new Bitmap(doc_data.strEngSignaturePath));
+                    Bitmap oSignatureBitmap = new Bitmap(doc_data.strEngSignaturePath);
+                    IWPicture picture2 = paragraph.AppendPicture(oSignatureBitmap);
+                    oSignatureBitmap.Dispose();
                     picture2.HeightScale = 58.0f;
                     picture2.WidthScale  = 58.0f;
                     picture2.HorizontalAlignment       = ShapeHorizontalAlignment.None;
@@ -1055,7 +1062,9 @@ namespace NETInterfaceDOC {
                     return 0;
                 }
                 if (bStampExists) {
-                    IWPicture picture2 = paragraph.AppendPicture(new Bitmap(doc_data.strEngStampPath));
+                    Bitmap oStampBitmap = new Bitmap(doc_data.strEngStampPath);
+                    IWPicture picture2 = paragraph.AppendPicture(oStampBitmap);
+                    oStampBitmap.Dispose();
 
                     // The stamp is shown at 80 %, larger than the signature's 58 %.
                     picture2.HeightScale               = 80.0f;
