@@ -140,8 +140,8 @@ namespace NETInterfaceDOC {
             // report was generated. The fixed report date is the strDate cell in the address
             // table.
             IWField fieldDateFooter = paragraph.AppendField("n_date", FieldType.FieldDate);
-            ((IWTextRange)fieldDateFooter).CharacterFormat.FontName = FONT_NAME;
-            ((IWTextRange)fieldDateFooter).CharacterFormat.FontSize = 8.0f;
+            fieldDateFooter.CharacterFormat.FontName = FONT_NAME;
+            fieldDateFooter.CharacterFormat.FontSize = 8.0f;
 
             // Add a new tab stop for right text alignment of the page number
             paragraph.ParagraphFormat.Tabs.AddTab(511.2f, TabJustification.Right, TabLeader.NoLeader);
@@ -157,8 +157,8 @@ namespace NETInterfaceDOC {
             txtrangePage1.CharacterFormat.FontSize = 8.0f;
             // Add page number field "n_page" to footer
             IWField pageFooter = paragraph.AppendField("n_page", FieldType.FieldPage);
-            ((IWTextRange)pageFooter).CharacterFormat.FontName = FONT_NAME;
-            ((IWTextRange)pageFooter).CharacterFormat.FontSize = 8.0f;
+            pageFooter.CharacterFormat.FontName = FONT_NAME;
+            pageFooter.CharacterFormat.FontSize = 8.0f;
             // Write string
             strText = " of ";
             IWTextRange txtrangeOf1 = paragraph.AppendText(strText);
@@ -166,8 +166,8 @@ namespace NETInterfaceDOC {
             txtrangeOf1.CharacterFormat.FontSize = 8.0f;
             // Add page count field "total_pages" to footer
             IWField pageCountFooter = paragraph.AppendField("total_pages", FieldType.FieldNumPages);
-            ((IWTextRange)pageCountFooter).CharacterFormat.FontName = FONT_NAME;
-            ((IWTextRange)pageCountFooter).CharacterFormat.FontSize = 8.0f;
+            pageCountFooter.CharacterFormat.FontName = FONT_NAME;
+            pageCountFooter.CharacterFormat.FontSize = 8.0f;
             // The footer for pages after the first gets the same thick top rule as the first-page
             // letterhead footer.
             paragraph.ParagraphFormat.Borders.Top.BorderType = Syncfusion.DocIO.DLS.BorderStyle.Thick;
