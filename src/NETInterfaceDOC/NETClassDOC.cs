@@ -1168,112 +1168,112 @@ namespace NETInterfaceDOC {
             txtRange07.CharacterFormat.Bold = true;
             txtRange07.CharacterFormat.FontSize = 10.0f;
 
-            #region "Member Rows to Skip"
-            // Find rows to skip
-            bool[] bMemberRowToSkip = new bool[20];
+            #region "Member Rows to Print"
+            // Find rows to print
+            bool[] bMemberRowToPrint = new bool[20];
             for (int i = 0; i < 20; i++) {
-                bMemberRowToSkip[i] = false;
+                bMemberRowToPrint[i] = false;
             }
             // Counts printed member rows, which sizes the results table below.
             Int32 iNumMemberRows = 0;
             if (doc_data.strMemberDesignation_1.Length > 0) {
                 // Do not skip the first row
-                bMemberRowToSkip[0] = true;
+                bMemberRowToPrint[0] = true;
                 iNumMemberRows += 1;
             }
             if (doc_data.strMemberDesignation_2.Length > 0) {
                 // Do not skip second row
-                bMemberRowToSkip[1] = true;
+                bMemberRowToPrint[1] = true;
                 iNumMemberRows += 1;
             }
             if (doc_data.strMemberDesignation_3.Length > 0) {
                 // Do not skip third row
-                bMemberRowToSkip[2] = true;
+                bMemberRowToPrint[2] = true;
                 iNumMemberRows += 1;
             }
             if (doc_data.strMemberDesignation_4.Length > 0) {
                 // Do not skip fourth row
-                bMemberRowToSkip[3] = true;
+                bMemberRowToPrint[3] = true;
                 iNumMemberRows += 1;
             }
             if (doc_data.strMemberDesignation_5.Length > 0) {
                 // Do not skip fifth row
-                bMemberRowToSkip[4] = true;
+                bMemberRowToPrint[4] = true;
                 iNumMemberRows += 1;
             }
             if (doc_data.strMemberDesignation_6.Length > 0) {
                 // Do not skip sixth row
-                bMemberRowToSkip[5] = true;
+                bMemberRowToPrint[5] = true;
                 iNumMemberRows += 1;
             }
             if (doc_data.strMemberDesignation_7.Length > 0) {
                 // Do not skip seventh row
-                bMemberRowToSkip[6] = true;
+                bMemberRowToPrint[6] = true;
                 iNumMemberRows += 1;
             }
             if (doc_data.strMemberDesignation_8.Length > 0) {
                 // Do not skip 8th row
-                bMemberRowToSkip[7] = true;
+                bMemberRowToPrint[7] = true;
                 iNumMemberRows += 1;
             }
             if (doc_data.strMemberDesignation_9.Length > 0) {
                 // Do not skip 9th row
-                bMemberRowToSkip[8] = true;
+                bMemberRowToPrint[8] = true;
                 iNumMemberRows += 1;
             }
             if (doc_data.strMemberDesignation_10.Length > 0) {
                 // Do not skip 10th row
-                bMemberRowToSkip[9] = true;
+                bMemberRowToPrint[9] = true;
                 iNumMemberRows += 1;
             }
             if (doc_data.strMemberDesignation_11.Length > 0) {
                 // Do not skip 11th row
-                bMemberRowToSkip[10] = true;
+                bMemberRowToPrint[10] = true;
                 iNumMemberRows += 1;
             }
             if (doc_data.strMemberDesignation_12.Length > 0) {
                 // Do not skip 12nd row
-                bMemberRowToSkip[11] = true;
+                bMemberRowToPrint[11] = true;
                 iNumMemberRows += 1;
             }
             if (doc_data.strMemberDesignation_13.Length > 0) {
                 // Do not skip 13th row
-                bMemberRowToSkip[12] = true;
+                bMemberRowToPrint[12] = true;
                 iNumMemberRows += 1;
             }
             if (doc_data.strMemberDesignation_14.Length > 0) {
                 // Do not skip 14th row
-                bMemberRowToSkip[13] = true;
+                bMemberRowToPrint[13] = true;
                 iNumMemberRows += 1;
             }
             if (doc_data.strMemberDesignation_15.Length > 0) {
                 // Do not skip 15th row
-                bMemberRowToSkip[14] = true;
+                bMemberRowToPrint[14] = true;
                 iNumMemberRows += 1;
             }
             if (doc_data.strMemberDesignation_16.Length > 0) {
                 // Do not skip 16th row
-                bMemberRowToSkip[15] = true;
+                bMemberRowToPrint[15] = true;
                 iNumMemberRows += 1;
             }
             if (doc_data.strMemberDesignation_17.Length > 0) {
                 // Do not skip 17th row
-                bMemberRowToSkip[16] = true;
+                bMemberRowToPrint[16] = true;
                 iNumMemberRows += 1;
             }
             if (doc_data.strMemberDesignation_18.Length > 0) {
                 // Do not skip 18th row
-                bMemberRowToSkip[17] = true;
+                bMemberRowToPrint[17] = true;
                 iNumMemberRows += 1;
             }
             if (doc_data.strMemberDesignation_19.Length > 0) {
                 // Do not skip 19th row
-                bMemberRowToSkip[18] = true;
+                bMemberRowToPrint[18] = true;
                 iNumMemberRows += 1;
             }
             if (doc_data.strMemberDesignation_20.Length > 0) {
                 // Do not skip 20th row
-                bMemberRowToSkip[19] = true;
+                bMemberRowToPrint[19] = true;
                 iNumMemberRows += 1;
             }
             #endregion
@@ -1375,7 +1375,7 @@ namespace NETInterfaceDOC {
             #region "Member Summary Rows"
             // Members 1 to 20 are handled one by one with identical layout. Only the field suffix
             // and the local names change.
-            if (bMemberRowToSkip[0]) {
+            if (bMemberRowToPrint[0]) {
                 WTableRow table4Row2 = table4.Rows[iRowCounter++];
                 // Set height
                 table4Row2.Height = 8.0f;
@@ -1440,7 +1440,7 @@ namespace NETInterfaceDOC {
                 table4Row2.Cells[2].CellFormat.Borders.Right.LineWidth = 2.0f;
             }
 
-            if (bMemberRowToSkip[1]) {
+            if (bMemberRowToPrint[1]) {
                 WTableRow table4Row3 = table4.Rows[iRowCounter++];
                 // Set height
                 table4Row3.Height = 8.0f;
@@ -1500,7 +1500,7 @@ namespace NETInterfaceDOC {
                 table4Row3.Cells[2].CellFormat.Borders.Right.LineWidth = 2.0f;
             }
 
-            if (bMemberRowToSkip[2]) {
+            if (bMemberRowToPrint[2]) {
                 WTableRow table4Row4 = table4.Rows[iRowCounter++];
                 // Set height
                 table4Row4.Height = 8.0f;
@@ -1559,7 +1559,7 @@ namespace NETInterfaceDOC {
                 table4Row4.Cells[2].CellFormat.Borders.Right.LineWidth = 2.0f;
             }
 
-            if (bMemberRowToSkip[3]) {
+            if (bMemberRowToPrint[3]) {
                 WTableRow table4Row5 = table4.Rows[iRowCounter++];
                 // Set height
                 table4Row5.Height = 8.0f;
@@ -1618,7 +1618,7 @@ namespace NETInterfaceDOC {
                 table4Row5.Cells[2].CellFormat.Borders.Right.LineWidth = 2.0f;
             }
 
-            if (bMemberRowToSkip[4]) {
+            if (bMemberRowToPrint[4]) {
                 WTableRow table4Row6 = table4.Rows[iRowCounter++];
                 // Set height
                 table4Row6.Height = 8.0f;
@@ -1677,7 +1677,7 @@ namespace NETInterfaceDOC {
                 table4Row6.Cells[2].CellFormat.Borders.Right.LineWidth = 2.0f;
             }
 
-            if (bMemberRowToSkip[5]) {
+            if (bMemberRowToPrint[5]) {
                 WTableRow table4Row7 = table4.Rows[iRowCounter++];
                 // Set height
                 table4Row7.Height = 8.0f;
@@ -1736,7 +1736,7 @@ namespace NETInterfaceDOC {
                 table4Row7.Cells[2].CellFormat.Borders.Right.LineWidth = 2.0f;
             }
 
-            if (bMemberRowToSkip[6]) {
+            if (bMemberRowToPrint[6]) {
                 WTableRow table4Row8 = table4.Rows[iRowCounter++];
                 // Set height
                 table4Row8.Height = 8.0f;
@@ -1795,7 +1795,7 @@ namespace NETInterfaceDOC {
                 table4Row8.Cells[2].CellFormat.Borders.Right.LineWidth = 2.0f;
             }
 
-            if (bMemberRowToSkip[7]) {
+            if (bMemberRowToPrint[7]) {
                 WTableRow table4Row9 = table4.Rows[iRowCounter++];
                 // Set height
                 table4Row9.Height = 8.0f;
@@ -1854,7 +1854,7 @@ namespace NETInterfaceDOC {
                 table4Row9.Cells[2].CellFormat.Borders.Right.LineWidth = 2.0f;
             }
 
-            if (bMemberRowToSkip[8]) {
+            if (bMemberRowToPrint[8]) {
                 WTableRow table4Row10 = table4.Rows[iRowCounter++];
                 // Set height
                 table4Row10.Height = 8.0f;
@@ -1913,7 +1913,7 @@ namespace NETInterfaceDOC {
                 table4Row10.Cells[2].CellFormat.Borders.Right.LineWidth = 2.0f;
             }
 
-            if (bMemberRowToSkip[9]) {
+            if (bMemberRowToPrint[9]) {
                 WTableRow table4Row11 = table4.Rows[iRowCounter++];
                 // Set height
                 table4Row11.Height = 8.0f;
@@ -1972,7 +1972,7 @@ namespace NETInterfaceDOC {
                 table4Row11.Cells[2].CellFormat.Borders.Right.LineWidth = 2.0f;
             }
 
-            if (bMemberRowToSkip[10]) {
+            if (bMemberRowToPrint[10]) {
                 WTableRow table4Row12 = table4.Rows[iRowCounter++];
                 // Set height
                 table4Row12.Height = 8.0f;
@@ -2031,7 +2031,7 @@ namespace NETInterfaceDOC {
                 table4Row12.Cells[2].CellFormat.Borders.Right.LineWidth = 2.0f;
             }
 
-            if (bMemberRowToSkip[11]) {
+            if (bMemberRowToPrint[11]) {
                 WTableRow table4Row13 = table4.Rows[iRowCounter++];
                 // Set height
                 table4Row13.Height = 8.0f;
@@ -2090,7 +2090,7 @@ namespace NETInterfaceDOC {
                 table4Row13.Cells[2].CellFormat.Borders.Right.LineWidth = 2.0f;
             }
 
-            if (bMemberRowToSkip[12]) {
+            if (bMemberRowToPrint[12]) {
                 WTableRow table4Row14 = table4.Rows[iRowCounter++];
                 // Set height
                 table4Row14.Height = 8.0f;
@@ -2149,7 +2149,7 @@ namespace NETInterfaceDOC {
                 table4Row14.Cells[2].CellFormat.Borders.Right.LineWidth = 2.0f;
             }
 
-            if (bMemberRowToSkip[13]) {
+            if (bMemberRowToPrint[13]) {
                 WTableRow table4Row15 = table4.Rows[iRowCounter++];
                 // Set height
                 table4Row15.Height = 8.0f;
@@ -2208,7 +2208,7 @@ namespace NETInterfaceDOC {
                 table4Row15.Cells[2].CellFormat.Borders.Right.LineWidth = 2.0f;
             }
 
-            if (bMemberRowToSkip[14]) {
+            if (bMemberRowToPrint[14]) {
                 WTableRow table4Row16 = table4.Rows[iRowCounter++];
                 // Set height
                 table4Row16.Height = 8.0f;
@@ -2267,7 +2267,7 @@ namespace NETInterfaceDOC {
                 table4Row16.Cells[2].CellFormat.Borders.Right.LineWidth = 2.0f;
             }
 
-            if (bMemberRowToSkip[15]) {
+            if (bMemberRowToPrint[15]) {
                 WTableRow table4Row17 = table4.Rows[iRowCounter++];
                 // Set height
                 table4Row17.Height = 8.0f;
@@ -2326,7 +2326,7 @@ namespace NETInterfaceDOC {
                 table4Row17.Cells[2].CellFormat.Borders.Right.LineWidth = 2.0f;
             }
 
-            if (bMemberRowToSkip[16]) {
+            if (bMemberRowToPrint[16]) {
                 WTableRow table4Row18 = table4.Rows[iRowCounter++];
                 // Set height
                 table4Row18.Height = 8.0f;
@@ -2385,7 +2385,7 @@ namespace NETInterfaceDOC {
                 table4Row18.Cells[2].CellFormat.Borders.Right.LineWidth = 2.0f;
             }
 
-            if (bMemberRowToSkip[17]) {
+            if (bMemberRowToPrint[17]) {
                 WTableRow table4Row19 = table4.Rows[iRowCounter++];
                 // Set height
                 table4Row19.Height = 8.0f;
@@ -2444,7 +2444,7 @@ namespace NETInterfaceDOC {
                 table4Row19.Cells[2].CellFormat.Borders.Right.LineWidth = 2.0f;
             }
 
-            if (bMemberRowToSkip[18]) {
+            if (bMemberRowToPrint[18]) {
                 WTableRow table4Row20 = table4.Rows[iRowCounter++];
                 // Set height
                 table4Row20.Height = 8.0f;
@@ -2503,7 +2503,7 @@ namespace NETInterfaceDOC {
                 table4Row20.Cells[2].CellFormat.Borders.Right.LineWidth = 2.0f;
             }
 
-            if (bMemberRowToSkip[19]) {
+            if (bMemberRowToPrint[19]) {
                 WTableRow table4Row21 = table4.Rows[iRowCounter++];
                 // Set height
                 table4Row21.Height = 8.0f;
@@ -3227,73 +3227,73 @@ namespace NETInterfaceDOC {
             txtRange20.CharacterFormat.Bold = true;
             txtRange20.CharacterFormat.FontSize = 10.0f;
 
-            #region "Document Rows to Skip"
-            // Find rows to skip
-            bool[] bDocumentRowToSkip = new bool[12];
+            #region "Document Rows to Print"
+            // Find rows to print
+            bool[] bDocumentRowToPrint = new bool[12];
             for (int i = 0; i < 12; i++) {
-                bDocumentRowToSkip[i] = false;
+                bDocumentRowToPrint[i] = false;
             }
             // Starts at 1 for the header, so the table always has at least the header row, even
             // when no documents are listed.
             Int32 iNumDocumentRows = 1; // Start at one for the header row
             if (doc_data.strDocsProvidedRemarks1.Length > 0) {
                 // Do not skip first row
-                bDocumentRowToSkip[0] = true;
+                bDocumentRowToPrint[0] = true;
                 iNumDocumentRows += 1;
             }
             if (doc_data.strDocsProvidedRemarks2.Length > 0) {
                 // Do not skip second row
-                bDocumentRowToSkip[1] = true;
+                bDocumentRowToPrint[1] = true;
                 iNumDocumentRows += 1;
             }
             if (doc_data.strDocsProvidedRemarks3.Length > 0) {
                 // Do not skip third row
-                bDocumentRowToSkip[2] = true;
+                bDocumentRowToPrint[2] = true;
                 iNumDocumentRows += 1;
             }
             if (doc_data.strDocsProvidedRemarks4.Length > 0) {
                 // Do not skip fourth row
-                bDocumentRowToSkip[3] = true;
+                bDocumentRowToPrint[3] = true;
                 iNumDocumentRows += 1;
             }
             if (doc_data.strDocsProvidedRemarks5.Length > 0) {
                 // Do not skip fifth row
-                bDocumentRowToSkip[4] = true;
+                bDocumentRowToPrint[4] = true;
                 iNumDocumentRows += 1;
             }
             if (doc_data.strDocsProvidedRemarks6.Length > 0) {
                 // Do not skip sixth row
-                bDocumentRowToSkip[5] = true;
+                bDocumentRowToPrint[5] = true;
                 iNumDocumentRows += 1;
             }
             if (doc_data.strDocsProvidedRemarks7.Length > 0) {
                 // Do not skip seventh row
-                bDocumentRowToSkip[6] = true;
+                bDocumentRowToPrint[6] = true;
                 iNumDocumentRows += 1;
             }
             if (doc_data.strDocsProvidedRemarks8.Length > 0) {
                 // Do not skip eighth row
-                bDocumentRowToSkip[7] = true;
+                bDocumentRowToPrint[7] = true;
                 iNumDocumentRows += 1;
             }
             if (doc_data.strDocsProvidedRemarks9.Length > 0) {
                 // Do not skip 9th row
-                bDocumentRowToSkip[8] = true;
+                bDocumentRowToPrint[8] = true;
                 iNumDocumentRows += 1;
             }
             if (doc_data.strDocsProvidedRemarks10.Length > 0) {
                 // Do not skip 10th row
-                bDocumentRowToSkip[9] = true;
+                bDocumentRowToPrint[9] = true;
                 iNumDocumentRows += 1;
             }
             if (doc_data.strDocsProvidedRemarks11.Length > 0) {
                 // Do not skip 11th row
-                bDocumentRowToSkip[10] = true;
+                bDocumentRowToPrint[10] = true;
                 iNumDocumentRows += 1;
             }
             if (doc_data.strDocsProvidedRemarks12.Length > 0) {
                 // Do not skip 12th row
-                bDocumentRowToSkip[11] = true;
+                bDocumentRowToPrint[11] = true;
                 iNumDocumentRows += 1;
             }
             #endregion
@@ -3356,7 +3356,7 @@ namespace NETInterfaceDOC {
             bool lastRow = true;
 
             #region "Document Summary Rows"
-            if (bDocumentRowToSkip[0]) {
+            if (bDocumentRowToPrint[0]) {
                 WTableRow table5Row2      = table5.Rows[iRowCounter2++];
                 // Set height
                 table5Row2.Height         = 8.0f;
@@ -3411,7 +3411,7 @@ namespace NETInterfaceDOC {
                 // Rows 2-8 do not know the status of the previous rows, so rows 3-9 have
                 // to check the value.
                 for (int i = 1; i < 12; i++) {
-                    if (bDocumentRowToSkip[i]) {
+                    if (bDocumentRowToPrint[i]) {
                         lastRow = false;
                         break;
                     }
@@ -3424,7 +3424,7 @@ namespace NETInterfaceDOC {
                 lastRow = true;
                 #endregion
             }
-            if (bDocumentRowToSkip[1]) {
+            if (bDocumentRowToPrint[1]) {
                 WTableRow table5Row3      = table5.Rows[iRowCounter2++];
                 // Set height
                 table5Row3.Height         = 8.0f;
@@ -3477,7 +3477,7 @@ namespace NETInterfaceDOC {
                 // Rows 2-8 do not know the status of the previous rows, so rows 3-9 have
                 // to check the value.
                 for (int i = 2; i < 12; i++) {
-                    if (bDocumentRowToSkip[i]) {
+                    if (bDocumentRowToPrint[i]) {
                         lastRow = false;
                         break;
                     }
@@ -3490,7 +3490,7 @@ namespace NETInterfaceDOC {
                 lastRow = true;
                 #endregion
             }
-            if (bDocumentRowToSkip[2]) {
+            if (bDocumentRowToPrint[2]) {
                 WTableRow table5Row4      = table5.Rows[iRowCounter2++];
                 // Set height
                 table5Row4.Height         = 8.0f;
@@ -3543,7 +3543,7 @@ namespace NETInterfaceDOC {
                 // Rows 2-8 do not know the status of the previous rows, so rows 3-9 have
                 // to check the value.
                 for (int i = 3; i < 12; i++) {
-                    if (bDocumentRowToSkip[i]) {
+                    if (bDocumentRowToPrint[i]) {
                         lastRow = false;
                         break;
                     }
@@ -3556,7 +3556,7 @@ namespace NETInterfaceDOC {
                 lastRow = true;
                 #endregion
             }
-            if (bDocumentRowToSkip[3]) {
+            if (bDocumentRowToPrint[3]) {
                 WTableRow table5Row5      = table5.Rows[iRowCounter2++];
                 // Set height
                 table5Row5.Height         = 8.0f;
@@ -3609,7 +3609,7 @@ namespace NETInterfaceDOC {
                 // Rows 2-8 do not know the status of the previous rows, so rows 3-9 have
                 // to check the value.
                 for (int i = 4; i < 12; i++) {
-                    if (bDocumentRowToSkip[i]) {
+                    if (bDocumentRowToPrint[i]) {
                         lastRow = false;
                         break;
                     }
@@ -3622,7 +3622,7 @@ namespace NETInterfaceDOC {
                 lastRow = true;
                 #endregion
             }
-            if (bDocumentRowToSkip[4]) {
+            if (bDocumentRowToPrint[4]) {
                 WTableRow table5Row6      = table5.Rows[iRowCounter2++];
                 // Set height
                 table5Row6.Height         = 8.0f;
@@ -3675,7 +3675,7 @@ namespace NETInterfaceDOC {
                 // Rows 2-8 do not know the status of the previous rows, so rows 3-9 have
                 // to check the value.
                 for (int i = 5; i < 12; i++) {
-                    if (bDocumentRowToSkip[i]) {
+                    if (bDocumentRowToPrint[i]) {
                         lastRow = false;
                         break;
                     }
@@ -3688,7 +3688,7 @@ namespace NETInterfaceDOC {
                 lastRow = true;
                 #endregion
             }
-            if (bDocumentRowToSkip[5]) {
+            if (bDocumentRowToPrint[5]) {
                 WTableRow table5Row7      = table5.Rows[iRowCounter2++];
                 // Set height
                 table5Row7.Height         = 8.0f;
@@ -3741,7 +3741,7 @@ namespace NETInterfaceDOC {
                 // Rows 2-8 do not know the status of the previous rows, so rows 3-9 have
                 // to check the value.
                 for (int i = 6; i < 12; i++) {
-                    if (bDocumentRowToSkip[i]) {
+                    if (bDocumentRowToPrint[i]) {
                         lastRow = false;
                         break;
                     }
@@ -3754,7 +3754,7 @@ namespace NETInterfaceDOC {
                 lastRow = true;
                 #endregion
             }
-            if (bDocumentRowToSkip[6]) {
+            if (bDocumentRowToPrint[6]) {
                 WTableRow table5Row8      = table5.Rows[iRowCounter2++];
                 // Set height
                 table5Row8.Height         = 8.0f;
@@ -3807,7 +3807,7 @@ namespace NETInterfaceDOC {
                 // Rows 2-8 do not know the status of the previous rows, so rows 3-9 have
                 // to check the value.
                 for (int i = 7; i < 12; i++) {
-                    if (bDocumentRowToSkip[i]) {
+                    if (bDocumentRowToPrint[i]) {
                         lastRow = false;
                         break;
                     }
@@ -3820,7 +3820,7 @@ namespace NETInterfaceDOC {
                 lastRow = true;
                 #endregion
             }
-            if (bDocumentRowToSkip[7]) {
+            if (bDocumentRowToPrint[7]) {
                 WTableRow table5Row9      = table5.Rows[iRowCounter2++];
                 // Set height
                 table5Row9.Height         = 8.0f;
@@ -3873,7 +3873,7 @@ namespace NETInterfaceDOC {
                 // Rows 2-8 do not know the status of the previous rows, so rows 3-9 have
                 // to check the value.
                 for (int i = 8; i < 12; i++) {
-                    if (bDocumentRowToSkip[i]) {
+                    if (bDocumentRowToPrint[i]) {
                         lastRow = false;
                         break;
                     }
@@ -3886,7 +3886,7 @@ namespace NETInterfaceDOC {
                 lastRow = true;
                 #endregion
             }
-            if (bDocumentRowToSkip[8]) {
+            if (bDocumentRowToPrint[8]) {
                 WTableRow table5Row10      = table5.Rows[iRowCounter2++];
                 // Set height
                 table5Row10.Height         = 8.0f;
@@ -3939,7 +3939,7 @@ namespace NETInterfaceDOC {
                 // Rows 2-8 do not know the status of the previous rows, so rows 3-9 have
                 // to check the value.
                 for (int i = 9; i < 12; i++) {
-                    if (bDocumentRowToSkip[i]) {
+                    if (bDocumentRowToPrint[i]) {
                         lastRow = false;
                         break;
                     }
@@ -3952,7 +3952,7 @@ namespace NETInterfaceDOC {
                 lastRow = true;
                 #endregion
             }
-            if (bDocumentRowToSkip[9]) {
+            if (bDocumentRowToPrint[9]) {
                 WTableRow table5Row11      = table5.Rows[iRowCounter2++];
                 // Set height
                 table5Row11.Height         = 8.0f;
@@ -4005,7 +4005,7 @@ namespace NETInterfaceDOC {
                 // Rows 2-8 do not know the status of the previous rows, so rows 3-9 have
                 // to check the value.
                 for (int i = 10; i < 12; i++) {
-                    if (bDocumentRowToSkip[i]) {
+                    if (bDocumentRowToPrint[i]) {
                         lastRow = false;
                         break;
                     }
@@ -4018,7 +4018,7 @@ namespace NETInterfaceDOC {
                 lastRow = true;
                 #endregion
             }
-            if (bDocumentRowToSkip[10]) {
+            if (bDocumentRowToPrint[10]) {
                 WTableRow table5Row12      = table5.Rows[iRowCounter2++];
                 // Set height
                 table5Row12.Height         = 8.0f;
@@ -4069,7 +4069,7 @@ namespace NETInterfaceDOC {
                 // Depending if another previous row was drawn, change the border of the
                 // bottom of the cell to two line weight for being the last row or single.
                 for (int i = 11; i < 12; i++) {
-                    if (bDocumentRowToSkip[i]) {
+                    if (bDocumentRowToPrint[i]) {
                         lastRow = false;
                         break;
                     }
@@ -4082,7 +4082,7 @@ namespace NETInterfaceDOC {
                 lastRow = true;
                 #endregion
             }
-            if (bDocumentRowToSkip[11]) {
+            if (bDocumentRowToPrint[11]) {
                 WTableRow table5Row13      = table5.Rows[iRowCounter2++];
                 // Set height
                 table5Row13.Height         = 8.0f;
