@@ -4262,11 +4262,11 @@ namespace NETInterfaceDOC {
             // Error Check To See If Some Document Is In Use
             //-------------------------------------------------------------------------
             string docOutputFile = doc_data.strDocReportPath + ".docx";
-            FileInfo fileReadOnly           = new FileInfo(docOutputFile);
+            FileInfo oDocOutputFile         = new FileInfo(docOutputFile);
             FileCheck cFileCheck            = new FileCheck();
             // Saves and opens the file only when this check passes. Otherwise the user is asked to
             // close the open files and generate again, and the method still returns 1.
-            if (cFileCheck.canCreateOpenFile(fileReadOnly)) {
+            if (cFileCheck.canCreateOpenFile(oDocOutputFile)) {
                 // Save the document
                 document.Save(docOutputFile, FormatType.Word2010);
                 // Close the document
