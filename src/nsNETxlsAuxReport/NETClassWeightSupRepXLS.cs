@@ -127,7 +127,7 @@ namespace nsNETxlsAuxReport
             }
 
             // guy data
-            int wrotesTitle = 0;
+            int guyTitlesRow = 0;
             if ( xls_data.nGuyLevels > 0) {
                 //blank line preceding the guy wire data
                 int nWrittenCells4 = writtenCells++;
@@ -158,7 +158,7 @@ namespace nsNETxlsAuxReport
                 startCell.Text = "";
 
                 // guy columns titles
-                wrotesTitle = writtenCells;
+                guyTitlesRow = writtenCells;
                 nWrittenCells4 = writtenCells++;
                 sWrittenCellsx = nWrittenCells4.ToString();
                 sCell = "A" + sWrittenCellsx;
@@ -189,7 +189,7 @@ namespace nsNETxlsAuxReport
                 }
 
                 // Height 42 leaves room for the wrapped title text.
-                worksheet.SetRowHeight(wrotesTitle, 42);
+                worksheet.SetRowHeight(guyTitlesRow, 42);
             }
 
             // font
@@ -224,8 +224,8 @@ namespace nsNETxlsAuxReport
             startCellRangeCenterHeaders.CellStyle.HorizontalAlignment = ExcelHAlign.HAlignCenter;
 
             // center guy headers, after the whole-range right alignment as well
-            if (wrotesTitle > 0) {
-                String sGuyTitlesCenter = "A" + wrotesTitle.ToString() + ":B" + wrotesTitle.ToString();
+            if (guyTitlesRow > 0) {
+                String sGuyTitlesCenter = "A" + guyTitlesRow.ToString() + ":B" + guyTitlesRow.ToString();
                 IRange startCellRangeCenter = worksheet.Range[sGuyTitlesCenter];
                 startCellRangeCenter.CellStyle.HorizontalAlignment = ExcelHAlign.HAlignCenter;
             }
