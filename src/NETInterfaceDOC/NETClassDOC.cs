@@ -4188,11 +4188,8 @@ namespace NETInterfaceDOC {
             // 1, 2 and 3.
             for (int i = 0; i < 20; i++) {
                 if (strAssumptions[i].Length > 0) {
-                    string strAssumptionText;
-                    strAssumptionText = strAssumptions[i];
-
                     paragraph = section.AddParagraph();
-                    IWTextRange txtRangeAssumption = paragraph.AppendText(strAssumptionText);
+                    IWTextRange txtRangeAssumption = paragraph.AppendText(strAssumptions[i]);
                     // First list level list format
                     if (firstTime) {
                         // Apply list to paragraph
